@@ -5,7 +5,6 @@ using System.Linq;
 using Android.App;
 using Android.Content;
 using Android.Runtime;
-using Android.Util;
 using Android.Views;
 using Android.Widget;
 using Android.OS;
@@ -15,8 +14,6 @@ using Android.Support.V4.View;
 using BetterPickers.CalendarDatePickers;
 using BetterPickers.RadialTimePickers;
 using Android.Graphics;
-using Android.Graphics.Drawables;
-using Android.Graphics.Drawables.Shapes;
 using Android.Net;
 
 namespace sqlLite5

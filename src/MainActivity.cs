@@ -15,14 +15,10 @@ using SQLite.Net;
 using SQLite.Net.Platform.XamarinAndroid;
 // 年月日選択ライブラリ
 using Android.Support.V4.App;
-using Com.Fourmob.Datetimepicker.Date;
-using Java.Util;
-using Android.Text;
 using Android.Views.InputMethods;
-using Android.Support.V4.Widget;
 using Java.Lang;
-using static Android.Support.V4.App.ActivityCompat;
 using Android.Support.V4.View;
+using Java.Interop;
 
 namespace sqlLite5
 {
@@ -185,11 +181,48 @@ namespace sqlLite5
 		}
 	}
 
+	/// <summary>
+	/// Pager adapter over the fragments added to it, one page each, in the order they were added.
+	/// </summary>
+	public class GenericFragmentPagerAdaptor : FragmentPagerAdapter
+	{
+		private List<Android.Support.V4.App.Fragment> _fragmentList = new List<Android.Support.V4.App.Fragment>();
+
+		public GenericFragmentPagerAdaptor(Android.Support.V4.App.FragmentManager fm) : base(fm)
+		{
+		}
+
+		public override int Count
+		{
+			get { return _fragmentList.Count; }
+		}
+
+		public override Android.Support.V4.App.Fragment GetItem(int position)
+		{
+			return _fragmentList[position];
+		}
+
+		// ページを追加
+		public void AddFragmentView(System.Func<LayoutInflater, ViewGroup, Bundle, View> view)
+		{
+			_fragmentList.Add(new GenericViewPagerFragment(view));
+		}
+	}
+
 	[Activity(Label = "グラフ")]
 	public class GraphActivity : Activity
 	{
 		//クリックされた回数
 		int clickCount = 0;
+
+		// グラフ表示
+		public void createLineChart(View view, System.Collections.ArrayList prmData)
+		{
+			LineChart lineChart = view.FindViewById<LineChart>(Resource.Id.line_chart);
+			lineChart.Data = createLineChartData(prmData);
+			lineChart.Invalidate();
+		}
+
 		/// <summary>
 		/// Each item is a "label,value" string and must contain a comma. The label is the text
 		/// before the first comma, and the value is the rest.

@@ -880,6 +880,9 @@ namespace sqlLite5 {
 			// aapt resource value: 0x7f020060
 			public const int textfield_focused_holo_light = 2130837600;
 			
+			// aapt resource value: 0x7f020061
+			public const int yes = 2130837601;
+			
 			static Drawable() {
 				Android.Runtime.ResourceIdManager.UpdateIdValues();
 			}
@@ -890,6 +893,18 @@ namespace sqlLite5 {
 		
 		public partial class Id {
 			
+			// aapt resource value: 0x7f0800b6
+			public const int action_del = 2131230902;
+			
+			// aapt resource value: 0x7f0800b7
+			public const int action_download = 2131230903;
+			
+			// aapt resource value: 0x7f0800b8
+			public const int action_help = 2131230904;
+			
+			// aapt resource value: 0x7f0800b9
+			public const int action_ins = 2131230905;
+			
 			// aapt resource value: 0x7f080090
 			public const int ampm_hitspace = 2131230864;
 			
@@ -898,6 +913,9 @@ namespace sqlLite5 {
 			
 			// aapt resource value: 0x7f08000a
 			public const int animator = 2131230730;
+			
+			// aapt resource value: 0x7f0800ba
+			public const int btnPages = 2131230906;
 			
 			// aapt resource value: 0x7f080026
 			public const int buttonSave = 2131230758;
@@ -1217,6 +1235,12 @@ namespace sqlLite5 {
 			// aapt resource value: 0x7f080055
 			public const int linearLayout8 = 2131230805;
 			
+			// aapt resource value: 0x7f0800bc
+			public const int list_view = 2131230908;
+			
+			// aapt resource value: 0x7f0800bb
+			public const int listView01 = 2131230907;
+			
 			// aapt resource value: 0x7f08005b
 			public const int listView1 = 2131230811;
 			
@@ -1394,8 +1418,17 @@ namespace sqlLite5 {
 			// aapt resource value: 0x7f08003c
 			public const int txtDtc = 2131230780;
 			
+			// aapt resource value: 0x7f0800bd
+			public const int txtDTC = 2131230909;
+			
 			// aapt resource value: 0x7f080053
 			public const int txtEcoLitter = 2131230803;
+			
+			// aapt resource value: 0x7f0800be
+			public const int txtFulCnsmpn = 2131230910;
+			
+			// aapt resource value: 0x7f0800bf
+			public const int txtID = 2131230911;
 			
 			// aapt resource value: 0x7f08004f
 			public const int txtIStop = 2131230799;
@@ -1485,6 +1518,9 @@ namespace sqlLite5 {
 			// aapt resource value: 0x7f03000c
 			public const int HelpForm = 2130903052;
 			
+			// aapt resource value: 0x7f03002e
+			public const int helps = 2130903086;
+			
 			// aapt resource value: 0x7f03000d
 			public const int hms_picker_dialog = 2130903053;
 			
@@ -1518,6 +1554,9 @@ namespace sqlLite5 {
 			// aapt resource value: 0x7f030017
 			public const int Main = 2130903063;
 			
+			// aapt resource value: 0x7f03002b
+			public const int MyView = 2130903083;
+			
 			// aapt resource value: 0x7f030018
 			public const int number_picker_dialog = 2130903064;
 			
@@ -1547,6 +1586,12 @@ namespace sqlLite5 {
 			
 			// aapt resource value: 0x7f030021
 			public const int recurrencepicker_freq_item = 2130903073;
+			
+			// aapt resource value: 0x7f03002c
+			public const int Tab1 = 2130903084;
+			
+			// aapt resource value: 0x7f03002d
+			public const int Tab2 = 2130903085;
 			
 			// aapt resource value: 0x7f030022
 			public const int three_keys_view = 2130903074;
@@ -1580,6 +1625,19 @@ namespace sqlLite5 {
 			}
 			
 			private Layout() {
+			}
+		}
+		
+		public partial class Menu {
+			
+			// aapt resource value: 0x7f0b0000
+			public const int HelpMenu = 2131427328;
+			
+			static Menu() {
+				Android.Runtime.ResourceIdManager.UpdateIdValues();
+			}
+			
+			private Menu() {
 			}
 		}
 		

@@ -1,7 +1,6 @@
 using SQLite.Net;
 using SQLite.Net.Platform;
 using SQLite.Net.Platform.XamarinAndroid;
-using Android.Hardware;
 using Android.App;
 using Android.OS;
 using Android.Runtime;
