@@ -22,18 +22,21 @@ namespace Android.Graphics
 
 	public class Bitmap : Java.Lang.Object
 	{
-		internal Bitmap(string file)
+		internal Bitmap()
 		{
-			File = file;
 		}
-
-		internal string File { get; }
 	}
 
 	public static class BitmapFactory
 	{
 		/// <summary>The drawable named by the app's Resource.Drawable constant; NotFoundException when it has no file.</summary>
-		public static Bitmap DecodeResource(Resources res, int id) =>
-			new Bitmap(res.Find("drawable", res.Name("Drawable", id)) ?? throw new Resources.NotFoundException("Resource ID #0x" + id.ToString("x")));
+		public static Bitmap DecodeResource(Resources res, int id)
+		{
+			if (res.Find("drawable", res.Name("Drawable", id)) == null)
+			{
+				throw new Resources.NotFoundException("Resource ID #0x" + id.ToString("x"));
+			}
+			return new Bitmap();
+		}
 	}
 }

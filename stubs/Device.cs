@@ -174,7 +174,8 @@ namespace Stubs
 			{
 				return;
 			}
-			var view = Top.FindViewById(Top.Resources.Id(id));
+			var number = Top.Resources.Id(id);
+			var view = number == 0 ? null : Top.FindViewById(number);
 			if (view == null)
 			{
 				Print("no view " + id);

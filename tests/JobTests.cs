@@ -203,10 +203,12 @@ namespace sqlLite5.Tests
 			Assert.Equal("給油日,走行距離,価格/1L,給油量,燃費,IStop,節約量,平均燃費\n"
 				+ "2026年4月1日　0:0:0,450,0,30.5,14.8,0:0,0,0\r\n"
 				+ "2026年3月7日　1:5:0,300,0,20,15,1:5,0,0\r\n", File.ReadAllText(file));
+			Assert.Contains("toast CSVファイルを内部ストレージに保存しました", Log);
 			var sent = Assert.Single(device.Sent);
 			Assert.Equal("android.intent.action.SEND", sent.Action);
 			Assert.Equal("text/csv", sent.Type);
 			Assert.Contains("android.intent.extra.SUBJECT=SUBARU ECO燃費計 エクスポートデータ", sent.ToString());
+			Assert.Contains("android.intent.extra.TEXT=本メールに添付されているCSVファイル", sent.ToString());
 			Assert.Contains("android.intent.extra.STREAM=[file://" + file + "]", sent.ToString());
 		}
 
