@@ -19,7 +19,6 @@ namespace Android.App
 	public enum Result
 	{
 		Canceled = 0,
-		FirstUser = 1,
 		Ok = -1
 	}
 
@@ -78,7 +77,6 @@ namespace Android.App
 	public enum ActionBarNavigationMode
 	{
 		Standard = 0,
-		List = 1,
 		Tabs = 2
 	}
 

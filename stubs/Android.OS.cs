@@ -10,8 +10,7 @@ namespace Android.OS
 
 	public enum ParcelableWriteFlags
 	{
-		None = 0,
-		ReturnValue = 1
+		None = 0
 	}
 
 	public interface IParcelable

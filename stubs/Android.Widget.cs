@@ -32,27 +32,21 @@ namespace Android.Widget
 
 		public class ItemClickEventArgs : EventArgs
 		{
-			public ItemClickEventArgs(AdapterView parent, View view, int position, long id)
+			public ItemClickEventArgs(View view, int position)
 			{
-				Parent = parent;
 				View = view;
 				Position = position;
-				Id = id;
 			}
 
-			public AdapterView Parent { get; }
 			public View View { get; }
 			public int Position { get; }
-			public long Id { get; }
 		}
 
 		public class ItemLongClickEventArgs : ItemClickEventArgs
 		{
-			public ItemLongClickEventArgs(AdapterView parent, View view, int position, long id) : base(parent, view, position, id)
+			public ItemLongClickEventArgs(View view, int position) : base(view, position)
 			{
 			}
-
-			public bool Handled { get; set; } = true;
 		}
 	}
 
@@ -72,10 +66,10 @@ namespace Android.Widget
 		internal View Row(int position) => Adapter.GetView(position, null, this);
 
 		internal void PerformItemClick(int position) =>
-			ItemClick?.Invoke(this, new ItemClickEventArgs(this, Row(position), position, position));
+			ItemClick?.Invoke(this, new ItemClickEventArgs(Row(position), position));
 
 		internal void PerformLongClick(int position) =>
-			ItemLongClick?.Invoke(this, new ItemLongClickEventArgs(this, Row(position), position, position));
+			ItemLongClick?.Invoke(this, new ItemLongClickEventArgs(Row(position), position));
 	}
 
 	public class ArrayAdapter : Java.Lang.Object
