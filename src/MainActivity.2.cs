@@ -394,8 +394,6 @@ namespace sqlLite5
 
 				var wkID = ((TextView)e.View.FindViewById(Resource.Id.txtID)).Text;
 
-				// The shared id is overwritten with the deleted row's ID, so a later add without
-				// picking another row would reuse this ID.
 				id = wkID;
 
 				Toast.MakeText(this, "削除しました", ToastLength.Short).Show();
@@ -406,6 +404,9 @@ namespace sqlLite5
 				var todo = new TodoItem { ID = int.Parse(id), Text = "削除しました", UpdatedAt = System.DateTime.Now, Delete = true };
 
 				_db.SaveItem(todo);
+				// The id is cleared so that the next add creates a new record rather than
+				// bringing the deleted one back.
+				id = string.Empty;
 
 				SetListView(wkView1, _db.GetItems("DESC"));
 			});
@@ -465,6 +466,7 @@ namespace sqlLite5
 					dlg.SetPositiveButton("OK", (s2, a) =>
 					{
 						SetListView(wkView1, _db.DelItems());
+						this.id = string.Empty;
 						resetInputForm();
 
 						Toast.MakeText(this, "全件削除しました。", ToastLength.Short).Show();

@@ -140,6 +140,10 @@ namespace sqlLite5.Tests
 			Assert.Contains("toast 削除しました", Log);
 			Assert.DoesNotContain("row 0", device.Screen());
 			Assert.True(new SQLite_Android().GetConnection().Table<TodoItem>().Single().Delete);
+
+			Add("100", "10");
+			Assert.Contains("row 0: txtID: 2", device.Screen());
+			Assert.True(new SQLite_Android().GetConnection().Table<TodoItem>().First().Delete);
 		}
 
 		[Fact]
@@ -148,7 +152,7 @@ namespace sqlLite5.Tests
 			Save("2026/03/07", 300, 20);
 			Save("2026/04/01", 450, 30);
 			device.Launch<MainActivity>();
-			Fill("txtDTC", "100");
+			device.Row(0);
 			device.Menu("action_del");
 			device.Ok();
 
@@ -156,6 +160,9 @@ namespace sqlLite5.Tests
 			Assert.DoesNotContain("row 0", device.Screen());
 			Assert.Equal("", Field(Resource.Id.txtDTC));
 			Assert.Empty(new SQLite_Android().GetConnection().Table<TodoItem>());
+
+			Add("100", "10");
+			Assert.Single(new TodoRepository().GetItems("DESC"));
 		}
 
 		[Fact]
