@@ -538,8 +538,9 @@ namespace sqlLite5
 				var listView = viewInput.FindViewById<ListView>(Resource.Id.list_view);
 
 				listView.Adapter = new MyAdapter(this, 0, data);
-				// SetListView runs again after each change, and this line adds the click handler
-				// once more each time, so repeated refreshes stack the handler.
+				// SetListView runs again after each change, so the click handler is taken off before
+				// it is added, and one handler stays however often the list refreshes.
+				listView.ItemClick -= listView_ItemClick;
 				listView.ItemClick += listView_ItemClick;
 				listView.Invalidate();
 			}
@@ -769,6 +770,7 @@ namespace sqlLite5
 			}
 			catch (Exception e)
 			{
+				Toast.MakeText(this, e.Message, ToastLength.Short).Show();
 				return false;
 			}
 

@@ -245,12 +245,12 @@ namespace sqlLite5
 				// Only values that parse as float become chart entries.
 				if (float.TryParse(item.Substring(item.IndexOf(",") + 1), out ftmp))
 				{
-					lineEntries1.Add(new Entry(ftmp, clickCount++, strSinse));
+					lineEntries1.Add(new Entry(ftmp, xVals.Count - 1, strSinse));
 				}
 			}
 
 			LineDataSet Dtcline1 = new LineDataSet(lineEntries1, "A");
-			Dtcline1.SetColor(Color.Rgb(80, 80, 250), 1000);
+			Dtcline1.SetColor(Color.Rgb(80, 80, 250), 255);
 			Dtcline1.SetCircleColor(Color.DarkBlue);
 			Dtcline1.CircleRadius = 5f;
 			Dtcline1.LineWidth = 2f;

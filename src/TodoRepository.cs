@@ -36,17 +36,17 @@ namespace sqlLite5
                 if (orderType == "ASC")
                 {
                     // SELECT * FROM TABLE ORDER BY Date ASC
-                    return _db.Table<TodoItem>().Where(m => m.Delete == false).OrderBy(m => m.RefuelDate);
+                    return _db.Table<TodoItem>().Where(m => m.Delete == false).OrderBy(m => m.RefuelDate).ToList();
                 }
                 else if (orderType == "DESC")
                 {
                     // SELECT * FROM TABLE ORDER BY Date DESC
-                    return _db.Table<TodoItem>().Where(m => m.Delete == false).OrderByDescending(m => m.RefuelDate);
+                    return _db.Table<TodoItem>().Where(m => m.Delete == false).OrderByDescending(m => m.RefuelDate).ToList();
                 }
                 else
                 {
                     // SELECT * FROM TABLE ORDER BY Date ASC
-                    return _db.Table<TodoItem>().Where(m => m.Delete == false).OrderBy(m => m.RefuelDate);
+                    return _db.Table<TodoItem>().Where(m => m.Delete == false).OrderBy(m => m.RefuelDate).ToList();
                 }
                
             }
@@ -64,8 +64,9 @@ namespace sqlLite5
                 }
                 else
                 {
-                    // Insert returns the number of rows added, not the new ID.
-                    return _db.Insert(item);
+                    // Insert sets the new ID on the item, which is returned as the update branch does.
+                    _db.Insert(item);
+                    return item.ID;
                 }
             }
         }
@@ -77,7 +78,7 @@ namespace sqlLite5
                 // Removes every row, not just flagged ones, so the query that follows returns an
                 // empty list.
                 _db.DeleteAll<TodoItem>();
-                return _db.Table<TodoItem>().Where(m => m.Delete == false);
+                return _db.Table<TodoItem>().Where(m => m.Delete == false).ToList();
                 
             }
         }

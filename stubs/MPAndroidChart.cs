@@ -46,7 +46,7 @@ namespace MikePhil.Charting.Data
 		public float LineWidth { get; set; }
 		public bool DrawFilled { get; private set; }
 
-		public void SetColor(int color, int alpha) => Color = color & 0x00FFFFFF | (alpha > 255 ? 255 : alpha) << 24;
+		public void SetColor(int color, int alpha) => Color = color & 0x00FFFFFF | alpha << 24;
 
 		public void SetCircleColor(int color) => CircleColor = color;
 

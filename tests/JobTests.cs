@@ -1,7 +1,9 @@
 using System;
+using System.Collections;
 using System.IO;
 using System.Linq;
 using Android.Widget;
+using MikePhil.Charting.Charts;
 using sqlLite5;
 using sqlLite5.Droid;
 using Stubs;
@@ -182,6 +184,12 @@ namespace sqlLite5.Tests
 
 			device.Swipe(0);
 			Assert.Contains("tabs: [入力] グラフ", device.Screen());
+
+			var chart = device.Top.FindViewById<LineChart>(Resource.Id.line_chart);
+			var graph = new GraphActivity();
+			graph.createLineChart(chart, new ArrayList { "2026/3/7,15" });
+			graph.createLineChart(chart, new ArrayList { "2026/3/7,15" });
+			Assert.Equal(0, chart.Data.DataSet.Entries.Single().XIndex);
 		}
 
 		[Fact]
