@@ -212,9 +212,6 @@ namespace sqlLite5
 	[Activity(Label = "グラフ")]
 	public class GraphActivity : Activity
 	{
-		//クリックされた回数
-		int clickCount = 0;
-
 		// グラフ表示
 		public void createLineChart(View view, System.Collections.ArrayList prmData)
 		{
