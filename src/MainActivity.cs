@@ -235,7 +235,7 @@ namespace sqlLite5
 		//customCalendarDatePicker_click
 		private void customCalendarDatePicker_click(int minNum, int maxNum, string text, bool integer, TextView tv)
 		{
-			var Dialog = new CalendarDatePickerDialog();
+			CalendarDatePickerDialog Dialog;
 			DateTime wkRefuelDate;
 
 			if (DateTime.TryParse(tv.Text, out wkRefuelDate))
@@ -269,10 +269,8 @@ namespace sqlLite5
 				.SetLabelText(text)
 				.AddNumberPickerDialogHandler((reference, number, decimalNumber, isNegative, fullNumber) =>
 				{
-					View view = wkView1; ;
-
 					// A result that arrives before the first page has been built is ignored.
-					if (view != null)
+					if (wkView1 != null)
 					{
 						// The integer flag picks the whole-number part for fields stored as int,
 						// and the full decimal value for the others.
@@ -337,10 +335,6 @@ namespace sqlLite5
 		//リスト明細クリックイベント
 		private void listView_ItemClick(object sender, AdapterView.ItemClickEventArgs e)
 		{
-			ArrayAdapter adp = new ArrayAdapter(this, Resource.Layout.MyView);
-
-			var _adapter = (ArrayAdapter)((ListView)wkView1.FindViewById<ListView>(Resource.Id.list_view)).Adapter;
-
 			var txtRefuelDate = FindViewById<TextView>(Resource.Id.txtRefuelDate);
 			var txtDTC = FindViewById<TextView>(Resource.Id.txtDTC);
 			var txtPrice = FindViewById<TextView>(Resource.Id.txtPrice);
@@ -375,10 +369,6 @@ namespace sqlLite5
 		//リスト明細長押しイベント
 		private void listView_ItemLongClick(object sender, AdapterView.ItemLongClickEventArgs e)
 		{
-			var listView = wkView1.FindViewById<ListView>(Resource.Id.list_view);
-
-			ArrayAdapter adapter = new ArrayAdapter(this, Resource.Layout.MyView);
-
 			AlertDialog.Builder dlg = new AlertDialog.Builder(this);
 			dlg.SetTitle("タイトル");
 			dlg.SetMessage("選択したレコードを削除しますか？");
@@ -390,8 +380,6 @@ namespace sqlLite5
 			dlg.SetPositiveButton("OK", (s2, a) =>
 			{
 				//OK時の処理
-				adapter = (ArrayAdapter)((ListView)listView).Adapter;
-
 				var wkID = ((TextView)e.View.FindViewById(Resource.Id.txtID)).Text;
 
 				id = wkID;
@@ -430,8 +418,7 @@ namespace sqlLite5
 				case Resource.Id.action_ins:
 
 					//新規レコードとして追加
-					TodoItem wkTodoItem = new TodoItem();
-					wkTodoItem = InsUpdRecord();
+					TodoItem wkTodoItem = InsUpdRecord();
 
 					if (wkTodoItem == null)
 					{
@@ -511,8 +498,6 @@ namespace sqlLite5
 				//ﾚｺｰﾄﾞ分ﾙｰﾌﾟ
 				foreach (var todo in tab)
 				{
-					var wkString = string.Empty;
-
 					DateTime wkRefuelDate = todo.RefuelDate.AddHours(9);
 					DateTime wkIStop = todo.IStop.AddHours(9);
 
@@ -604,7 +589,6 @@ namespace sqlLite5
 			//テーブルクラスに記録
 			var wkTodoItem = new TodoItem();
 
-			var wkString = string.Empty;
 			DateTime wkRefuelDate;
 			DateTime wkIStop;
 
