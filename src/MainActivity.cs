@@ -818,11 +818,6 @@ namespace sqlLite5
 			_layoutInflater = (LayoutInflater)Context.GetSystemService(Android.Content.Context.LayoutInflaterService);
 		}
 
-		private GenericViewPagerFragment genericViewPagerFragment;
-		private int v;
-		private List<ListItem> list;
-		private IOrderedEnumerable<ListItem> result2;
-
 		/// <summary>
 		/// This overload calls the base constructor without a list, so the adapter starts empty and
 		/// the result2 argument goes unused.
